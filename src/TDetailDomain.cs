@@ -11,7 +11,7 @@ namespace TaskController
     {
 
         #region Variables
-        public const long BLANKLONG = -0x80000000L;
+        public const long BLANKLONG = int.MinValue;
         public long m_DomainID;
         public long m_ParentID;
         public string m_Name;
